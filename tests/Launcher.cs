@@ -18,20 +18,21 @@ sealed class Launcher : IDisposable
     public readonly string Dir = Path.Combine(Path.GetTempPath(), "launcher-" + Guid.NewGuid().ToString("N"));
     public Process Process;
 
+    /// <summary>Copies the launcher as it is built, with the game stand-in beside it.</summary>
     public Launcher()
     {
-        Directory.CreateDirectory(Dir);
-        string built = AppDomain.CurrentDomain.BaseDirectory;
-        foreach (string file in new[] { "Stani_Bogat.exe", "Stani_Bogat.exe.config", "CircularProgressBar.dll", "libgdi32.so", "libpangofix.so" }
-                 .Concat(Directory.GetFiles(built, "System.*.dll").Select(Path.GetFileName)))
+        string built = AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
+        foreach (string file in Directory.GetFiles(built, "*", SearchOption.AllDirectories))
         {
-            File.Copy(Path.Combine(built, file), Path.Combine(Dir, file));
+            string copy = Path.Combine(Dir, file.Substring(built.Length));
+            Directory.CreateDirectory(Path.GetDirectoryName(copy));
+            File.Copy(file, copy);
         }
     }
 
     public Launcher Start(string display = null)
     {
-        var start = new ProcessStartInfo("mono", "Stani_Bogat.exe")
+        var start = new ProcessStartInfo(Path.Combine(Dir, "Stani_Bogat"), "Stani_Bogat.exe")
         {
             WorkingDirectory = Dir,
             UseShellExecute = false,
