@@ -1,4 +1,5 @@
 using System.Diagnostics;
+using System.Threading;
 using System.IO;
 using Xunit;
 
@@ -34,6 +35,24 @@ public class MessageTests
     }
 
     [Fact]
+    public void TheDialogMovesWithItsTitleAndItsCloseButtonClosesIt()
+    {
+        using (var launcher = new Launcher())
+        {
+            File.Delete(Path.Combine(launcher.Dir, "intro_3.vid"));
+            launcher.Start();
+            int[] title = Launcher.WaitForWindow("Неочаквана грешка");
+            Launcher.Run("xdotool", string.Format("mousemove {0} {1} mousedown 1 mousemove {2} {3} mousemove {4} {5} mouseup 1",
+                title[0], title[1], title[0] + 20, title[1] + 10, title[0] + 40, title[1] + 30));
+            Thread.Sleep(500);
+            Assert.Equal(new[] { title[0] + 40, title[1] + 30 }, Launcher.WaitForWindow("Неочаквана грешка"));
+            Launcher.Click("\uE711");
+            launcher.Exit();
+            Assert.Equal(0, launcher.Process.ExitCode);
+        }
+    }
+
+    [Fact]
     public void ASecondCopyIsRefused()
     {
         using (var first = new Launcher())
@@ -59,6 +78,7 @@ public class MessageTests
             {
                 while (Launcher.Run("xdpyinfo", "", ":98") == "")
                 {
+                    Thread.Sleep(100);
                 }
                 launcher.Start(":98");
                 Launcher.WaitForWindow("Ниска разделителна способност: 800x600", ":98");
