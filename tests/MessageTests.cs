@@ -63,7 +63,7 @@ public class MessageTests
             Launcher.WaitForWindow("Неочаквана грешка");
             second.Start();
             Launcher.WaitForWindow("Играта вече е стартирана");
-            Launcher.Run("xdotool", "key Escape");
+            Launcher.Click("Добре"); // the second dialog lies over the first
             Assert.DoesNotContain(GameLine, second.Exit());
         }
     }
