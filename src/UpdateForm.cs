@@ -126,6 +126,7 @@ namespace Stani_Bogat
                 msgForm.MessageTitle.Text = "Играта вече е стартирана";
                 msgForm.ShowDialog(this);
                 Close();
+                return;
             }
             // Both sizes must meet the minimum of 1024x720.
             if (screenWidth < 1024 | screenHeight < 720)
@@ -150,6 +151,7 @@ namespace Stani_Bogat
                 }
                 msgForm.ShowDialog(this);
                 Close();
+                return;
             }
             if (noSpace == 1)
             {
@@ -171,6 +173,7 @@ namespace Stani_Bogat
                 }
                 msgForm.ShowDialog(this);
                 Close();
+                return;
             }
             // i reaches at most 100 before the timer stops, so Value stays inside this range.
             CirclePercentBar.Minimum = 0;

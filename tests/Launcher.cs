@@ -66,10 +66,10 @@ sealed class Launcher : IDisposable
         throw new TimeoutException("no window named " + name);
     }
 
-    public static void Click(string name)
+    public static void Click(string name, string display = null)
     {
-        int[] middle = WaitForWindow(name);
-        Run("xdotool", "mousemove " + middle[0] + " " + middle[1] + " click 1");
+        int[] middle = WaitForWindow(name, display);
+        Run("xdotool", "mousemove " + middle[0] + " " + middle[1] + " click 1", display);
     }
 
     /// <summary>Waits for the launcher to end and gives what it and the game printed.</summary>

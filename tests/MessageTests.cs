@@ -75,6 +75,7 @@ public class MessageTests
         try
         {
             using (var launcher = new Launcher())
+            using (var second = new Launcher())
             {
                 while (Launcher.Run("xdpyinfo", "", ":98") == "")
                 {
@@ -82,6 +83,12 @@ public class MessageTests
                 }
                 launcher.Start(":98");
                 Launcher.WaitForWindow("Ниска разделителна способност: 800x600", ":98");
+
+                // A second copy on the small screen is refused as a second copy alone.
+                second.Start(":98");
+                Launcher.WaitForWindow("Играта вече е стартирана", ":98");
+                Launcher.Click("Добре", ":98"); // the second dialog lies over the first
+                Assert.Equal("", second.Exit());
             }
         }
         finally
