@@ -18,6 +18,11 @@ namespace Stani_Bogat
 
         private void LoadFont()
         {
+            // The shared dialog loads again each time it is shown; the font is registered once.
+            if (this.ff != null)
+            {
+                return;
+            }
             var buffer = Properties.Resources.segmdl2;
 
             var sz = Properties.Resources.segmdl2.Length;
