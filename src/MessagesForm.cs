@@ -9,7 +9,7 @@ namespace Stani_Bogat
     public partial class MessagesForm : Form
     {
         [DllImport("gdi32.dll")]
-        private static extern IntPtr AddFontMemResourceEx(IntPtr pbfont, uint cbfont, IntPtr pdv, [System.Runtime.InteropServices.In] ref uint pcFonts);
+        private static extern IntPtr AddFontMemResourceEx(IntPtr pbfont, uint cbfont, IntPtr pdv, [In] ref uint pcFonts);
         private FontFamily ff; // This font family contains the Symbol Pack
         private Font font; // Symbol Pack
         private bool mouseDown;
@@ -25,9 +25,9 @@ namespace Stani_Bogat
             }
             var buffer = Properties.Resources.segmdl2;
 
-            var sz = Properties.Resources.segmdl2.Length;
+            var sz = buffer.Length;
             var ptr = Marshal.AllocCoTaskMem(sz);
-            System.Runtime.InteropServices.Marshal.Copy(buffer, 0, ptr, sz);
+            Marshal.Copy(buffer, 0, ptr, sz);
             uint cFonts = 0;
             // Registers the font with GDI so controls that draw text through GDI can render its
             // glyphs; the collection below is for GDI+.
