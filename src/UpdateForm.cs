@@ -87,14 +87,14 @@ namespace Stani_Bogat
         {
             try
             {
-                driveDoc = Convert.ToString(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData));
+                driveDoc = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData);
                 // Keeps the drive letter and colon, e.g. "C:". A path shorter than two characters
                 // throws here and leaves driveDoc empty.
                 driveDoc = driveDoc.Substring(0, 2);
-                DriveInfo driveSize = new DriveInfo(driveDoc ?? "");
+                DriveInfo driveInfo = new DriveInfo(driveDoc);
                 // This is integer division, so Floor changes nothing. 100.9 MB becomes 100, which
                 // is not > 100, so at least 101 whole MB are needed.
-                if (Math.Floor(Convert.ToDouble(driveSize.AvailableFreeSpace / 1048576)) > 100)
+                if (Math.Floor(Convert.ToDouble(driveInfo.AvailableFreeSpace / 1048576)) > 100)
                 {
                     noSpace = 0;
                 }
